@@ -3,6 +3,10 @@ using System.Globalization;
 using DraleDex;
 
 // Prints a few strings of each resource class, as the program's windows show them.
+Console.WriteLine(MainWindowXaml.WindowTitle);
+Console.WriteLine($"{MainWindowXaml.RibbonHomeTab_Label} > {MainWindowXaml.RibbonHomeTabPlaybackGroup_Label} > {MainWindowXaml.RibbonHomeTabPlaybackGroupCreateBookmarkButton_Label}: {MainWindowXaml.RibbonHomeTabPlaybackGroupCreateBookmarkButton_ScreenTipDescription}");
+Console.WriteLine($"{MainWindowXaml.RibbonViewTab_Label} > {MainWindowXaml.RibbonViewTab3DViewGroup_Label} > {MainWindowXaml.RibbonViewTab3DViewGroupIsometricButton_ScreenTipHeader}");
+Console.WriteLine(string.Format(MainWindowXaml.Bookmark_TooltipFormat, 1024));
 Console.WriteLine($"{OptionsXaml.Window_Title}: {OptionsXaml.GeneralTreeViewItem_Header} / {OptionsXaml.GraphicsTreeViewItem_Header}");
 Console.WriteLine($"{CollisionDetectionOptionsXaml.Window_Title}: {CollisionDetectionOptionsXaml.CheckBoxToolVsStock_Text}");
 Console.WriteLine($"{Dialogs.DialogClearAllBookmarks_Title}: {Dialogs.DialogClearAllBookmarks_Message}");

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -12,6 +14,7 @@ namespace DraleDex.Tests
     {
         private static readonly Type[] Classes =
         {
+            typeof(MainWindowXaml),
             typeof(Dialogs),
             typeof(OptionsXaml),
             typeof(CollisionDetectionOptionsXaml),
@@ -41,6 +44,17 @@ namespace DraleDex.Tests
                 Assert.NotEqual(property.Name, value);
                 Assert.NotEqual(suffix, value);
             }
+        }
+
+        [Theory]
+        [MemberData(nameof(ClassCases))]
+        public void ResourceHoldsNoKeyThatNoPropertyReads(Type type)
+        {
+            var manager = (ResourceManager)type.GetProperty("ResourceManager").GetValue(null);
+            var keys = manager.GetResourceSet(CultureInfo.InvariantCulture, true, false)
+                .Cast<DictionaryEntry>().Select(entry => (string)entry.Key);
+            Assert.Equal(StringProperties(type).Select(p => p.Name).OrderBy(k => k, StringComparer.Ordinal),
+                keys.OrderBy(k => k, StringComparer.Ordinal));
         }
 
         [Theory]
@@ -93,6 +107,16 @@ namespace DraleDex.Tests
                 var arguments = Enumerable.Repeat(argument, 10).ToArray();
                 var exception = Record.Exception(() => string.Format(CultureInfo.InvariantCulture, value, arguments));
                 Assert.True(exception == null, $"{key}: {exception?.Message}");
+            }
+        }
+
+        [Fact]
+        public void DescriptionsAreSentences()
+        {
+            var suffixes = new[] { "_ScreenTipDescription", "_TooltipDescription", "_Description", "NotAvailableTooltip" };
+            foreach (var (key, value) in AllStrings().Where(s => suffixes.Any(suffix => s.Key.EndsWith(suffix, StringComparison.Ordinal))))
+            {
+                Assert.True(value.EndsWith(".", StringComparison.Ordinal), $"{key}: {value}");
             }
         }
 
