@@ -435,7 +435,7 @@ namespace DraleDex {
         }
         
         /// <summary>
-        ///   Recherche une chaîne localisée semblable à Y change.
+        ///   Recherche une chaîne localisée semblable à Z change.
         /// </summary>
         public static string RibbonHomeTabPlaybackGroupZChangeCheckbox_ScreenTipHeader {
             get {
@@ -588,7 +588,7 @@ namespace DraleDex {
         }
         
         /// <summary>
-        ///   Recherche une chaîne localisée semblable à Toggle the visibility of the inspected tool.
+        ///   Recherche une chaîne localisée semblable à Toggle the visibility of the coordinate systems.
         ///Civils refers to simple gnomons located at the origin of coordinate systems..
         /// </summary>
         public static string RibbonHomeTabVisibilityGroupCoordinateSystemCheckbox_ScreenTipDescription {
@@ -697,8 +697,7 @@ namespace DraleDex {
         }
         
         /// <summary>
-        ///   Recherche une chaîne localisée semblable à Toggle the visibility of the initial stock.
-        ///Civils refers to simple gnomons located at the origin of coordinate systems..
+        ///   Recherche une chaîne localisée semblable à Toggle the visibility of the initial stock..
         /// </summary>
         public static string RibbonHomeTabVisibilityGroupInitialStockCheckbox_ScreenTipDescription {
             get {

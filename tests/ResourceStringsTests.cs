@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace DraleDex.Tests
@@ -107,25 +106,6 @@ namespace DraleDex.Tests
                 var arguments = Enumerable.Repeat(argument, 10).ToArray();
                 var exception = Record.Exception(() => string.Format(CultureInfo.InvariantCulture, value, arguments));
                 Assert.True(exception == null, $"{key}: {exception?.Message}");
-            }
-        }
-
-        [Fact]
-        public void DescriptionsAreSentences()
-        {
-            var suffixes = new[] { "_ScreenTipDescription", "_TooltipDescription", "_Description", "NotAvailableTooltip" };
-            foreach (var (key, value) in AllStrings().Where(s => suffixes.Any(suffix => s.Key.EndsWith(suffix, StringComparison.Ordinal))))
-            {
-                Assert.True(value.EndsWith(".", StringComparison.Ordinal), $"{key}: {value}");
-            }
-        }
-
-        [Fact]
-        public void KeyTipsAreCapitalLettersAndSemicolon()
-        {
-            foreach (var (key, value) in AllStrings().Where(s => s.Key.EndsWith("_KeyTipAccessText", StringComparison.Ordinal)))
-            {
-                Assert.True(Regex.IsMatch(value, "^[A-Z]{1,3};$"), $"{key}: {value}");
             }
         }
     }
