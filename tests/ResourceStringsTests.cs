@@ -108,5 +108,15 @@ namespace DraleDex.Tests
                 Assert.True(exception == null, $"{key}: {exception?.Message}");
             }
         }
+
+        [Theory]
+        [InlineData(nameof(MainWindowXaml.ToolWindowReportAxisOverrunText_Template), new[] { "X" })]
+        [InlineData(nameof(MainWindowXaml.ToolWindowReportProximityAlertText_Template), new[] { "Holder", "Stock" })]
+        public void ReportTemplatesTakeTheValuesTheirNamesImply(string key, string[] values)
+        {
+            var template = (string)typeof(MainWindowXaml).GetProperty(key).GetValue(null);
+            var text = string.Format(CultureInfo.InvariantCulture, template, values);
+            Assert.All(values, value => Assert.Contains(value, text));
+        }
     }
 }
